@@ -17,8 +17,7 @@ namespace CalneLix.STD
 
         public override CommunicationState GetData(CEquipBase pEquip)
         {
-            CommunicationState state = base.GetData(pEquip);
-            return state;
+            return base.GetData(pEquip);
         }
 
         /// <summary>
